@@ -4,7 +4,7 @@ using Setup;
 
 foreach (string argument in args)
 {
-    Console.WriteLine(argument + " " + Fnv1aHasher.ComputeHash(argument));
+    Console.WriteLine(argument + " " + Fnv1aHasher.ComputeHash(argument) + " " + LocalizedStrings.ResourceManager.GetString(argument, LocalizedStrings.Culture));
 }
 
 OnlineConfiguration configuration = new OnlineConfiguration();
