@@ -25,7 +25,7 @@ internal class LocalizedStrings
         {
             if (resourceManager == null)
             {
-                resourceManager = LocalizedStrings.CreateResourceManager(Module1.smethod_28<string>(1265531745u), LocalizedStrings.GetAssembly(LocalizedStrings.TypeFromHandle(typeof(LocalizedStrings).TypeHandle)));
+                resourceManager = CreateResourceManager(Module1.smethod_28<string>(1265531745u), GetAssembly(TypeFromHandle(typeof(LocalizedStrings).TypeHandle)));
             }
             return resourceManager;
         }
